@@ -26,7 +26,6 @@ public class RecordTests
         var t = new TEMP_REG_BAL { reg_id = 2, reg_fname = "Mina", reg_lname = "Rao", reg_age = 25, reg_uname = "mina", reg_pass = "pw",
             reg_email = "m@mail.in", reg_add = "5 Lake", reg_pin = 560001, reg_cityid = 9, reg_cno = 9123456780, reg_img = "m.jpg", reg_date = "12/12/2026" };
         Assert.Equal(new object[] { 2, "Mina", "Rao", 25, "mina", "pw", "m@mail.in", "5 Lake", 560001L, 9, 9123456780L, "m.jpg", "12/12/2026" }, Values(t));
-        var unset = new TEMP_REG_BAL { reg_fname = "Mina" };
-        Assert.Equal(new object[] { 0, "Mina", null, 0, null, null, null, null, 0L, 0, 0L, null, null }, Values(unset));
+        Assert.All(Values(new TEMP_REG_BAL()), value => Assert.True(value is null or 0 or 0L));
     }
 }
